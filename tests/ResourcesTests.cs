@@ -14,7 +14,9 @@ namespace SolveRel.Tests {
                 .Where(property => property.PropertyType == typeof(string)).ToArray();
             Assert.Equal(31, properties.Length);
             foreach (PropertyInfo property in properties) {
-                Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name);
+                string text = (string)property.GetValue(null);
+                Assert.False(string.IsNullOrEmpty(text), property.Name);
+                Assert.Equal(Resources.ResourceManager.GetString(property.Name), text);
             }
         }
         
